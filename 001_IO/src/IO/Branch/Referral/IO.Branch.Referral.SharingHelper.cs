@@ -277,7 +277,7 @@ namespace IO.Branch.Referral
 			static IntPtr id_getAppName;
 			public string AppName {
 				// Metadata.xml XPath method reference: path="/api/package[@name='io.branch.referral']/class[@name='SharingHelper']/class[@name='SHARE_WITH']/method[@name='getAppName' and count(parameter)=0]"
-				[Register ("getAppName", "()Ljava/lang/String;", "GetGetAppNameHandler")]
+				[Register ("getAppName", "()Ljava/lang/String;", "")]
 				get {
 					// The method id is resolved once per process and reused for every constant.
 					if (id_getAppName == IntPtr.Zero)

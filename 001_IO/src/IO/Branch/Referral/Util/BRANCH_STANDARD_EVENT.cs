@@ -215,7 +215,7 @@ namespace IO.Branch.Referral.Util {
 		static IntPtr id_getName;
 		// Metadata.xml XPath method reference: path="/api/package[@name='io.branch.referral.util']/class[@name='BRANCH_STANDARD_EVENT']/method[@name='getName' and count(parameter)=0]"
 		public string Name {
-			[global::Android.Runtime.Register ("getName", "()Ljava/lang/String;", "GetGetNameHandler")]
+			[global::Android.Runtime.Register ("getName", "()Ljava/lang/String;", "")]
 			get {
 				if (id_getName == IntPtr.Zero)
 					id_getName = JNIEnv.GetMethodID (class_ref, "getName", "()Ljava/lang/String;");
