@@ -68,7 +68,7 @@ Show ("7 SHARE_WITH", () => $"{SharingHelper.SHARE_WITH.Facebook.AppName}, Value
 Show ("7 mistake, ValueOf(\"MYSPACE\")", () => SharingHelper.SHARE_WITH.ValueOf ("MYSPACE"));
 
 // 8. Server requests.
-var restored = ServerRequest.FromJSON (new JSONObject ("{\"REQ_POST_PATH\":\"v2/event/custom\",\"REQ_POST\":{\"name\":\"signup\"}}"), context);
+var restored = ServerRequest.FromJSON (new JSONObject ("{\"request_path\":\"v2/events/custom\",\"request_post\":{\"name\":\"signup\"}}"), context);
 restored.OnRequestQueued ();
 var instrumentation = new Java.Util.Concurrent.ConcurrentHashMap ();
 instrumentation.Put ("queue_wait_ms", "12");
@@ -78,7 +78,7 @@ Show ("8 request", () => $"path={restored.getRequestPath ()}, url={restored.Requ
 	+ $"version={restored.BranchRemoteAPIVersion}, get={restored.IsGetRequest}, waited={restored.QueueWaitTime >= 0}");
 Show ("8 GetPostWithInstrumentationValues", () => restored.GetPostWithInstrumentationValues (instrumentation));
 Show ("8 BRANCH_API_VERSION", () => $"{ServerRequest.BRANCH_API_VERSION.ValueOf ("V2")}, {string.Join (" ", ServerRequest.BRANCH_API_VERSION.Values ().Select (v => v.ToString ()))}");
-Show ("8 mistake, FromJSON without a path", () => ServerRequest.FromJSON (new JSONObject ("{\"REQ_POST\":{}}"), context));
+Show ("8 mistake, FromJSON without a path", () => ServerRequest.FromJSON (new JSONObject ("{\"request_post\":{}}"), context));
 
 // 9. A managed subclass: the Java side's toJSON reads the overridden Post.
 var signup = new SignupRequest (context) { Body = new JSONObject ("{\"user\":\"ada\"}") };

@@ -47,7 +47,7 @@ public class JobTests
 			.LogEvent (context);
 
 		Assert.True (logged);
-		var body = LastBody ("v2/event/standard");
+		var body = LastBody ("v2/events/standard");
 		Assert.Equal ("PURCHASE", (string) body ["name"]);
 		Assert.Equal ("{\"currency\":\"USD\",\"revenue\":39.98,\"shipping\":4.5,\"tax\":3.2,\"coupon\":\"SPRING\",\"affiliation\":\"web\","
 			+ "\"description\":\"two lamps\",\"search_query\":\"lamp\",\"transaction_id\":\"T-1\"}", body ["event_data"].ToJsonString ());
@@ -61,7 +61,7 @@ public class JobTests
 	{
 		Assert.True (new BranchEvent ("signup").AddCustomDataProperty ("plan", "pro").LogEvent (context));
 
-		var body = LastBody ("v2/event/custom");
+		var body = LastBody ("v2/events/custom");
 		Assert.Equal ("signup", (string) body ["name"]);
 		Assert.Equal ("pro", (string) body ["custom_data"] ["plan"]);
 	}
@@ -138,13 +138,13 @@ public class JobTests
 	[Fact]
 	public void ServerRequestIsRestoredFromJson ()
 	{
-		var request = ServerRequest.FromJSON (new JSONObject ("{\"REQ_POST_PATH\":\"v2/event/custom\",\"REQ_POST\":{\"name\":\"signup\"}}"), context);
+		var request = ServerRequest.FromJSON (new JSONObject ("{\"request_path\":\"v2/events/custom\",\"request_post\":{\"name\":\"signup\"}}"), context);
 		var instrumentation = new Java.Util.Concurrent.ConcurrentHashMap ();
 		instrumentation.Put ("wait_ms", "12");
 
-		Assert.Equal ("{\"REQ_POST\":{\"name\":\"signup\"},\"REQ_POST_PATH\":\"v2/event/custom\"}", request.ToJSON ().ToString ());
-		Assert.Equal ("v2/event/custom", request.getRequestPath ());
-		Assert.Equal (ApiServer.BaseAddress + "v2/event/custom", request.RequestUrl);
+		Assert.Equal ("{\"request_post\":{\"name\":\"signup\"},\"request_path\":\"v2/events/custom\"}", request.ToJSON ().ToString ());
+		Assert.Equal ("v2/events/custom", request.getRequestPath ());
+		Assert.Equal (ApiServer.BaseAddress + "v2/events/custom", request.RequestUrl);
 		Assert.Equal ("{\"name\":\"signup\"}", request.Post.ToString ());
 		Assert.Equal ("{}", request.GetParams.ToString ());
 		Assert.Same (ServerRequest.BRANCH_API_VERSION.V2, request.BranchRemoteAPIVersion);
@@ -170,7 +170,7 @@ public class JobTests
 	{
 		var request = new SignupRequest (context);
 
-		Assert.Equal ("{\"REQ_POST\":{\"user\":\"ada\"},\"REQ_POST_PATH\":\"v1/signup\"}", request.ToJSON ().ToString ());
+		Assert.Equal ("{\"request_post\":{\"user\":\"ada\"},\"request_path\":\"v1/signup\"}", request.ToJSON ().ToString ());
 		Assert.Same (ServerRequest.BRANCH_API_VERSION.V1, request.BranchRemoteAPIVersion);
 	}
 

@@ -43,7 +43,7 @@ public class RuleTests
 	[Fact]
 	public void JavaObjectOfAnAbstractClassIsWrappedByItsInvoker ()
 	{
-		var request = ServerRequest.FromJSON (new JSONObject ("{\"REQ_POST_PATH\":\"v2/event/standard\",\"REQ_POST\":{}}"), new Context ());
+		var request = ServerRequest.FromJSON (new JSONObject ("{\"request_path\":\"v2/events/standard\",\"request_post\":{}}"), new Context ());
 
 		Assert.Equal ("ServerRequestInvoker", request.GetType ().Name);
 		Assert.False (request.IsGetRequest);
@@ -52,8 +52,8 @@ public class RuleTests
 	[Fact]
 	public void MalformedRequestJsonGivesNoRequest ()
 	{
-		Assert.Null (ServerRequest.FromJSON (new JSONObject ("{\"REQ_POST\":{}}"), new Context ()));
-		Assert.Null (ServerRequest.FromJSON (new JSONObject ("{\"REQ_POST_PATH\":\"v1/unknown\"}"), new Context ()));
+		Assert.Null (ServerRequest.FromJSON (new JSONObject ("{\"request_post\":{}}"), new Context ()));
+		Assert.Null (ServerRequest.FromJSON (new JSONObject ("{\"request_path\":\"v1/unknown\"}"), new Context ()));
 	}
 
 	class DiscountedMetadata : ContentMetadata

@@ -69,8 +69,8 @@ namespace JavaSide
 				.Def ("onRequestQueued", "()V", (self, a) => self ["queuedAt"] = Environment.TickCount64)
 				.Def ("getQueueWaitTime", "()J", (self, a) => self ["queuedAt"] is long t ? Environment.TickCount64 - t : 0L)
 				.Def ("toJSON", "()Lorg/json/JSONObject;", (self, a) => NewJson (new JsonObject {
-					["REQ_POST"] = Json (Vm.Call (self, "getPost", "()Lorg/json/JSONObject;"))?.DeepClone (),
-					["REQ_POST_PATH"] = Vm.Str (self ["requestPath_"]),
+					["request_post"] = Json (Vm.Call (self, "getPost", "()Lorg/json/JSONObject;"))?.DeepClone (),
+					["request_path"] = Vm.Str (self ["requestPath_"]),
 				}))
 				.Def ("getPostWithInstrumentationValues", "(Ljava/util/concurrent/ConcurrentHashMap;)Lorg/json/JSONObject;", (self, a) => {
 					var post = Json (Vm.Call (self, "getPost", "()Lorg/json/JSONObject;"))?.DeepClone ().AsObject () ?? new JsonObject ();
@@ -81,11 +81,11 @@ namespace JavaSide
 				})
 				.Static ("fromJSON", "(Lorg/json/JSONObject;Landroid/content/Context;)Lio/branch/referral/ServerRequest;", a => {
 					var json = Json (a [0]);
-					var path = json?["REQ_POST_PATH"]?.GetValueKind () == System.Text.Json.JsonValueKind.String ? (string) json ["REQ_POST_PATH"] : null;
-					if (path == null || !path.StartsWith ("v2/event/"))
+					var path = json?["request_path"]?.GetValueKind () == System.Text.Json.JsonValueKind.String ? (string) json ["request_path"] : null;
+					if (path == null || !path.StartsWith ("v2/events/"))
 						return null;
-					var post = json ["REQ_POST"] as JsonObject;
-					return Vm.New (Referral + "ServerRequestLogEvent", "(Ljava/lang/String;Lorg/json/JSONObject;Landroid/content/Context;)V",
+					var post = json ["request_post"] as JsonObject;
+					return Vm.New (Referral + "EventRequest", "(Ljava/lang/String;Lorg/json/JSONObject;Landroid/content/Context;)V",
 						Vm.Str (path), post == null ? null : NewJson (post.DeepClone ().AsObject ()), a [1]);
 				});
 			foreach (var (name, sig) in new[] { ("isGetRequest", "()Z"), ("clearCallbacks", "()V"), ("handleErrors", "(Landroid/content/Context;)Z"),
@@ -94,7 +94,7 @@ namespace JavaSide
 			DefineEnum (Referral + "ServerRequest$BRANCH_API_VERSION", "V1", "V2");
 
 			// The request that a logged event becomes.
-			Vm.Define (Referral + "ServerRequestLogEvent", Referral + "ServerRequest")
+			Vm.Define (Referral + "EventRequest", Referral + "ServerRequest")
 				.Def ("<init>", "(Ljava/lang/String;Lorg/json/JSONObject;Landroid/content/Context;)V", (self, a) => InitRequest (self, Vm.Str (a [0]), (JObject) a [1], (JObject) a [2]))
 				.Def ("isGetRequest", "()Z", (self, a) => false)
 				.Def ("clearCallbacks", "()V", (self, a) => null)
@@ -310,8 +310,8 @@ namespace JavaSide
 						["custom_data"] = Json (self ["customData"]).DeepClone (),
 						["content_items"] = new JsonArray (items.ToArray ()),
 					};
-					var path = (bool) self ["standard"] ? "v2/event/standard" : "v2/event/custom";
-					var request = Vm.New (Referral + "ServerRequestLogEvent", "(Ljava/lang/String;Lorg/json/JSONObject;Landroid/content/Context;)V",
+					var path = (bool) self ["standard"] ? "v2/events/standard" : "v2/events/custom";
+					var request = Vm.New (Referral + "EventRequest", "(Ljava/lang/String;Lorg/json/JSONObject;Landroid/content/Context;)V",
 						Vm.Str (path), NewJson (body), context);
 					if ((bool) Vm.Call (request, "handleErrors", "(Landroid/content/Context;)Z", context))
 						return false;
