@@ -166,14 +166,14 @@ namespace Android.Runtime
 		{
 			var target = (object[]) Vm.Deref (dest).Native;
 			for (int i = 0; i < src.Length; i++)
-				target [i] = src [i] is string s ? Vm.Str (s) : Vm.Deref ((src [i] as IJavaObject)?.Handle ?? IntPtr.Zero);
+				target [i] = Vm.ToJava (src [i]);
 		}
 
 		public static void CopyArray<T> (IntPtr src, T[] dest)
 		{
 			var source = (object[]) Vm.Deref (src).Native;
 			for (int i = 0; i < dest.Length; i++)
-				dest [i] = (T) Vm.GetObject (Vm.Ref (source [i]), typeof (T));
+				dest [i] = (T) Vm.ToManaged (source [i], typeof (T));
 		}
 
 		public static Array GetArray (IntPtr array_ptr, JniHandleOwnership transfer, Type element_type)
@@ -183,7 +183,7 @@ namespace Android.Runtime
 			var source = (object[]) Vm.Deref (array_ptr).Native;
 			var result = Array.CreateInstance (element_type, source.Length);
 			for (int i = 0; i < source.Length; i++)
-				result.SetValue (Vm.GetObject (Vm.Ref (source [i]), element_type), i);
+				result.SetValue (Vm.ToManaged (source [i], element_type), i);
 			return result;
 		}
 	}
@@ -195,8 +195,8 @@ namespace Android.Runtime
 		internal JavaList (IntPtr handle, JniHandleOwnership transfer) : base (handle, transfer) { }
 
 		List<object> Items => (List<object>) Vm.Deref (Handle).Native;
-		static T ToManaged (object o) => (T) Vm.GetObject (Vm.Ref (o), typeof (T));
-		static object ToJava (T value) => value is string s ? Vm.Str (s) : Vm.Deref ((value as IJavaObject)?.Handle ?? IntPtr.Zero);
+		static T ToManaged (object o) => (T) Vm.ToManaged (o, typeof (T));
+		static object ToJava (T value) => Vm.ToJava (value);
 
 		public static IList<T> FromJniHandle (IntPtr handle, JniHandleOwnership transfer) =>
 			handle == IntPtr.Zero ? null : Vm.Peer (handle) as JavaList<T> ?? new JavaList<T> (handle, transfer);
@@ -232,8 +232,8 @@ namespace Android.Runtime
 		internal JavaDictionary (IntPtr handle, JniHandleOwnership transfer) : base (handle, transfer) { }
 
 		Dictionary<object, object> Map => (Dictionary<object, object>) Vm.Deref (Handle).Native;
-		static TOut ToManaged<TOut> (object o) => (TOut) Vm.GetObject (Vm.Ref (o), typeof (TOut));
-		static object ToJava (object value) => value is string s ? Vm.Str (s) : Vm.Deref ((value as IJavaObject)?.Handle ?? IntPtr.Zero);
+		static TOut ToManaged<TOut> (object o) => (TOut) Vm.ToManaged (o, typeof (TOut));
+		static object ToJava (object value) => Vm.ToJava (value);
 
 		public static IDictionary<K, V> FromJniHandle (IntPtr handle, JniHandleOwnership transfer) =>
 			handle == IntPtr.Zero ? null : Vm.Peer (handle) as JavaDictionary<K, V> ?? new JavaDictionary<K, V> (handle, transfer);

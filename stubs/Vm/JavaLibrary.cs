@@ -175,6 +175,10 @@ namespace JavaSide
 			_ => Vm.CallStatic (kind, "valueOf", "(Ljava/lang/String;)L" + kind + ";", Vm.Str ((string) value)),
 		};
 
+		// ContentMetadata's image captions (an ArrayList) and custom metadata (a HashMap).
+		static List<object> Captions (JObject meta) => (List<object>) ((JObject) meta ["imageCaptions"]).Native;
+		static Dictionary<object, object> Custom (JObject meta) => (Dictionary<object, object>) ((JObject) meta ["customMetadata"]).Native;
+
 		static void LoadContentMetadata ()
 		{
 			const string Self = Util + "ContentMetadata";
@@ -207,11 +211,11 @@ namespace JavaSide
 					Set ("addressStreet", "addressCity", "addressRegion", "addressCountry", "addressPostalCode"))
 				.Def ("setLocation", "(Ljava/lang/Double;Ljava/lang/Double;" + Returns, Set ("latitude", "longitude"))
 				.Def ("addImageCaptions", "([Ljava/lang/String;" + Returns, (self, a) => {
-					((List<object>) ((JObject) self ["imageCaptions"]).Native).AddRange ((object[]) ((JObject) a [0]).Native);
+					Captions (self).AddRange ((object[]) ((JObject) a [0]).Native);
 					return self;
 				})
 				.Def ("addCustomMetadata", "(Ljava/lang/String;Ljava/lang/String;" + Returns, (self, a) => {
-					((Dictionary<object, object>) ((JObject) self ["customMetadata"]).Native) [a [0]] = a [1];
+					Custom (self) [a [0]] = a [1];
 					return self;
 				})
 				.Def ("getImageCaptions", "()Ljava/util/ArrayList;", (self, a) => self ["imageCaptions"])
@@ -222,10 +226,10 @@ namespace JavaSide
 					foreach (var p in Properties)
 						if (Plain (self [p.Field]) is object v)
 							json [p.Key] = v switch { string t => JsonValue.Create (t), double d => JsonValue.Create (d), _ => JsonValue.Create ((int) v) };
-					var captions = (List<object>) ((JObject) self ["imageCaptions"]).Native;
+					var captions = Captions (self);
 					if (captions.Count > 0)
 						json ["image_captions"] = new JsonArray (captions.Select (c => (JsonNode) Vm.Str (c)).ToArray ());
-					foreach (var p in (Dictionary<object, object>) ((JObject) self ["customMetadata"]).Native)
+					foreach (var p in Custom (self))
 						json [Vm.Str (p.Key)] = Vm.Str (p.Value);
 					return NewJson (json);
 				})
@@ -237,9 +241,9 @@ namespace JavaSide
 						if (json.Remove (p.Key, out var node) && node != null)
 							meta [p.Field] = FromPlain (p.Kind, p.Kind == "D" || p.Kind == "I" ? double.Parse (node.ToJsonString (), System.Globalization.CultureInfo.InvariantCulture) : (object) node.GetValue<string> ());
 					if (json.Remove ("image_captions", out var captions) && captions is JsonArray list)
-						((List<object>) ((JObject) meta ["imageCaptions"]).Native).AddRange (list.Select (c => Vm.Str ((string) c)));
+						Captions (meta).AddRange (list.Select (c => Vm.Str ((string) c)));
 					foreach (var p in json.ToList ())
-						((Dictionary<object, object>) ((JObject) meta ["customMetadata"]).Native) [Vm.Str (p.Key)] = Vm.Str (p.Value?.ToString ());
+						Custom (meta) [Vm.Str (p.Key)] = Vm.Str (p.Value?.ToString ());
 					json.Clear ();
 					return meta;
 				})
@@ -247,8 +251,8 @@ namespace JavaSide
 					var parcel = (JObject) a [0];
 					foreach (var p in Properties)
 						Write (parcel, Plain (self [p.Field]));
-					Write (parcel, ((List<object>) ((JObject) self ["imageCaptions"]).Native).Select (Vm.Str).ToArray ());
-					Write (parcel, ((Dictionary<object, object>) ((JObject) self ["customMetadata"]).Native).Select (p => (Vm.Str (p.Key), Vm.Str (p.Value))).ToArray ());
+					Write (parcel, Captions (self).Select (Vm.Str).ToArray ());
+					Write (parcel, Custom (self).Select (p => (Vm.Str (p.Key), Vm.Str (p.Value))).ToArray ());
 					return null;
 				});
 			var creator = Vm.Define (Self + "$1", "android/os/Parcelable$Creator")
@@ -257,9 +261,9 @@ namespace JavaSide
 					var meta = Vm.New (Self, "()V");
 					foreach (var p in Properties)
 						meta [p.Field] = FromPlain (p.Kind, Read (parcel));
-					((List<object>) ((JObject) meta ["imageCaptions"]).Native).AddRange (((string[]) Read (parcel) ?? []).Select (Vm.Str));
+					Captions (meta).AddRange (((string[]) Read (parcel) ?? []).Select (Vm.Str));
 					foreach (var (key, value) in ((string, string)[]) Read (parcel) ?? [])
-						((Dictionary<object, object>) ((JObject) meta ["customMetadata"]).Native) [Vm.Str (key)] = Vm.Str (value);
+						Custom (meta) [Vm.Str (key)] = Vm.Str (value);
 					return meta;
 				});
 			cm ["CREATOR"] = Vm.Allocate (creator);

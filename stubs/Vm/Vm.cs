@@ -304,6 +304,10 @@ namespace JavaSide
 					new object[] { handle, JniHandleOwnership.DoNotTransfer }, null);
 		}
 
+		// A managed value as the Java object that stands for it, and back.
+		public static object ToJava (object value) => value is string s ? Str (s) : Deref ((value as IJavaObject)?.Handle ?? IntPtr.Zero);
+		public static object ToManaged (object value, Type type) => GetObject (Ref (value), type);
+
 		// Managed subclasses: each gets a Java class of its own whose overridden methods call the
 		// managed overrides through the connectors named by the [Register] attributes.
 
