@@ -381,8 +381,15 @@ namespace JavaSide
 				}
 		}
 
+		// Set when an assembly loads, so that lookups scan only after something new came in.
+		static volatile bool unscanned = true;
+		static ManagedTypes () => AppDomain.CurrentDomain.AssemblyLoad += (sender, e) => unscanned = true;
+
 		static void Scan ()
 		{
+			if (!unscanned)
+				return;
+			unscanned = false;
 			foreach (var asm in AppDomain.CurrentDomain.GetAssemblies ()) {
 				lock (scanned)
 					if (!scanned.Add (asm) || asm.IsDynamic)
