@@ -3,7 +3,6 @@
 using System;
 using System.Linq;
 using Android.Content;
-using Android.Gms.Dynamite.Descriptors.Ads.Dynamite;
 using Android.OS;
 using Android.Runtime;
 using IO.Branch.Indexing;
@@ -86,13 +85,13 @@ Show ("9 subclass ToJSON", () => signup.ToJSON ());
 Show ("9 subclass RequestUrl", () => signup.RequestUrl);
 Show ("9 mistake, overridden Post gives null", () => new SignupRequest (context).ToJSON ());
 
-// 10. Type registrations: a Java ModuleDescriptor comes back as the managed type.
+// 10. Type registrations: a Java ModuleDescriptor comes back as the managed type, which the app never names.
 IntPtr descriptorClass = IntPtr.Zero;
 var klass = JNIEnv.FindClass ("com/google/android/gms/dynamite/descriptors/com/google/android/gms/ads/dynamite/ModuleDescriptor", ref descriptorClass);
 var ctor = JNIEnv.GetMethodID (klass, "<init>", "()V");
 var handle = JNIEnv.StartCreateInstance (klass, ctor);
 JNIEnv.FinishCreateInstance (handle, klass, ctor);
-Show ("10 GetObject", () => Java.Lang.Object.GetObject<Java.Lang.Object> (handle, JniHandleOwnership.TransferLocalRef) is ModuleDescriptor d ? d.GetType ().FullName : "not found");
+Show ("10 GetObject", () => Java.Lang.Object.GetObject<Java.Lang.Object> (handle, JniHandleOwnership.TransferLocalRef) .GetType ().FullName);
 Show ("10 mistake, GetObject of a null handle", () => Java.Lang.Object.GetObject<Java.Lang.Object> (IntPtr.Zero, JniHandleOwnership.DoNotTransfer));
 
 static ContentMetadata Describe () => new ContentMetadata ()

@@ -2,7 +2,6 @@ using System;
 using System.Linq;
 using System.Text.Json.Nodes;
 using Android.Content;
-using Android.Gms.Dynamite.Descriptors.Ads.Dynamite;
 using Android.OS;
 using Android.Runtime;
 using IO.Branch.Indexing;
@@ -183,6 +182,7 @@ public class JobTests
 		var handle = JNIEnv.StartCreateInstance (klass, ctor);
 		JNIEnv.FinishCreateInstance (handle, klass, ctor);
 
-		Assert.IsType<ModuleDescriptor> (Java.Lang.Object.GetObject<Java.Lang.Object> (handle, JniHandleOwnership.TransferLocalRef));
+		Assert.Equal ("Android.Gms.Dynamite.Descriptors.Ads.Dynamite.ModuleDescriptor",
+			Java.Lang.Object.GetObject<Java.Lang.Object> (handle, JniHandleOwnership.TransferLocalRef).GetType ().FullName);
 	}
 }

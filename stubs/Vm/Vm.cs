@@ -383,7 +383,13 @@ namespace JavaSide
 
 		// Set when an assembly loads, so that lookups scan only after something new came in.
 		static volatile bool unscanned = true;
-		static ManagedTypes () => AppDomain.CurrentDomain.AssemblyLoad += (sender, e) => unscanned = true;
+		static ManagedTypes ()
+		{
+			AppDomain.CurrentDomain.AssemblyLoad += (sender, e) => unscanned = true;
+			// On the device every assembly that the app ships is loaded before the first lookup.
+			foreach (var dll in System.IO.Directory.GetFiles (AppContext.BaseDirectory, "*.dll"))
+				try { Assembly.Load (AssemblyName.GetAssemblyName (dll)); } catch (Exception) { }
+		}
 
 		static void Scan ()
 		{
