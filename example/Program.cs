@@ -75,6 +75,9 @@ Show ("8 FromJSON", () => restored.GetType ().Name);
 Show ("8 ToJSON", () => restored.ToJSON ());
 Show ("8 request", () => $"path={restored.getRequestPath ()}, url={restored.RequestUrl}, post={restored.Post}, params={restored.GetParams}, "
 	+ $"version={restored.BranchRemoteAPIVersion}, get={restored.IsGetRequest}, waited={restored.QueueWaitTime >= 0}");
+restored.OnPreExecute ();
+restored.UpdateGAdsParams ();
+Show ("8 flags", () => $"gads={restored.IsGAdsParamsRequired}, waiting={restored.IsWaitingOnProcessToFinish}, retry={restored.ShouldRetryOnFail ()}, after OnPreExecute and UpdateGAdsParams post={restored.Post}");
 Show ("8 GetPostWithInstrumentationValues", () => restored.GetPostWithInstrumentationValues (instrumentation));
 Show ("8 BRANCH_API_VERSION", () => $"{ServerRequest.BRANCH_API_VERSION.ValueOf ("V2")}, {string.Join (" ", ServerRequest.BRANCH_API_VERSION.Values ().Select (v => v.ToString ()))}");
 Show ("8 mistake, FromJSON without a path", () => ServerRequest.FromJSON (new JSONObject ("{\"request_post\":{}}"), context));
@@ -83,6 +86,7 @@ Show ("8 mistake, FromJSON without a path", () => ServerRequest.FromJSON (new JS
 var signup = new SignupRequest (context) { Body = new JSONObject ("{\"user\":\"ada\"}") };
 Show ("9 subclass ToJSON", () => signup.ToJSON ());
 Show ("9 subclass RequestUrl", () => signup.RequestUrl);
+Show ("9 subclass GetParams", () => signup.GetParams);
 Show ("9 mistake, overridden Post gives null", () => new SignupRequest (context).ToJSON ());
 
 // 10. Type registrations: a Java ModuleDescriptor comes back as the managed type, which the app never names.
@@ -118,7 +122,7 @@ static void Show (string job, Func<object> run)
 
 class SignupRequest : ServerRequest
 {
-	public SignupRequest (Context context) : base (context, "v1/signup") { }
+	public SignupRequest (Context context) : base (context, "v1/signup") => AddGetParam ("source", "example");
 	public JSONObject Body { get; set; }
 	public override JSONObject Post => Body;
 	public override bool IsGetRequest => false;

@@ -155,7 +155,7 @@ public class JobTests
 
 	class SignupRequest : ServerRequest
 	{
-		public SignupRequest (Context context) : base (context, "v1/signup") { }
+		public SignupRequest (Context context) : base (context, "v1/signup") => AddGetParam ("source", "test");
 		public override JSONObject Post => new JSONObject ("{\"user\":\"ada\"}");
 		public override bool IsGetRequest => true;
 		public override void ClearCallbacks () { }
@@ -171,6 +171,7 @@ public class JobTests
 
 		Assert.Equal ("{\"request_post\":{\"user\":\"ada\"},\"request_path\":\"v1/signup\"}", request.ToJSON ().ToString ());
 		Assert.Same (ServerRequest.BRANCH_API_VERSION.V1, request.BranchRemoteAPIVersion);
+		Assert.Equal ("{\"source\":\"test\"}", request.GetParams.ToString ());
 	}
 
 	[Fact]

@@ -64,6 +64,15 @@ namespace JavaSide
 				.Def ("getPost", "()Lorg/json/JSONObject;", (self, a) => self ["params"])
 				.Def ("setPost", "(Lorg/json/JSONObject;)V", (self, a) => self ["params"] = a [0])
 				.Def ("getGetParams", "()Lorg/json/JSONObject;", (self, a) => self ["getParams"])
+				.Def ("addGetParam", "(Ljava/lang/String;Ljava/lang/String;)V", (self, a) => Json (self ["getParams"]) [Vm.Str (a [0])] = Vm.Str (a [1]))
+				.Def ("doesAppHasInternetPermission", "(Landroid/content/Context;)Z", (self, a) => a [0] != null
+					&& (int) Vm.Call ((JObject) a [0], "checkCallingOrSelfPermission", "(Ljava/lang/String;)I", Vm.Str ("android.permission.INTERNET")) == 0)
+				.Def ("updateEnvironment", "(Landroid/content/Context;Lorg/json/JSONObject;)V", (self, a) =>
+					Json (a [1]) ["package_name"] = Vm.Str (Vm.Call ((JObject) a [0], "getPackageName", "()Ljava/lang/String;")))
+				// Adds the device's advertising id when isGAdsParamsRequired: the device stand-in has no ad service, so there is none to add.
+				.Def ("updateGAdsParams", "()V", (self, a) => null)
+				// The hook that Send calls just before it posts.
+				.Def ("onPreExecute", "()V", (self, a) => null)
 				.Def ("getBranchRemoteAPIVersion", "()Lio/branch/referral/ServerRequest$BRANCH_API_VERSION;", (self, a) =>
 					Constant (Referral + "ServerRequest$BRANCH_API_VERSION", Vm.Str (self ["requestPath_"]).StartsWith ("v2/") ? "V2" : "V1"))
 				.Def ("onRequestQueued", "()V", (self, a) => self ["queuedAt"] = Environment.TickCount64)
@@ -88,6 +97,8 @@ namespace JavaSide
 					return Vm.New (Referral + "EventRequest", "(Ljava/lang/String;Lorg/json/JSONObject;Landroid/content/Context;)V",
 						Vm.Str (path), post == null ? null : NewJson (post.DeepClone ().AsObject ()), a [1]);
 				});
+			foreach (var name in new[] { "isGAdsParamsRequired", "isWaitingOnProcessToFinish", "shouldRetryOnFail", "shouldUpdateLimitFacebookTracking" })
+				req.Def (name, "()Z", (self, a) => false);
 			foreach (var (name, sig) in new[] { ("isGetRequest", "()Z"), ("clearCallbacks", "()V"), ("handleErrors", "(Landroid/content/Context;)Z"),
 					("handleFailure", "(ILjava/lang/String;)V"), ("onRequestSucceeded", "(Lio/branch/referral/ServerResponse;Lio/branch/referral/Branch;)V") })
 				req.Def (name, sig, null);
@@ -118,6 +129,7 @@ namespace JavaSide
 		{
 			Vm.Call (request, "onRequestQueued", "()V");
 			var url = Vm.Str (Vm.Call (request, "getRequestUrl", "()Ljava/lang/String;"));
+			Vm.Call (request, "onPreExecute", "()V");
 			var post = Vm.Call (request, "getPost", "()Lorg/json/JSONObject;");
 			var (status, body) = ApiServer.Post (url, Json (post)?.ToJsonString () ?? "{}");
 			if (status != 200) {

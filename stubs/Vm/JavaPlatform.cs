@@ -48,7 +48,10 @@ namespace JavaSide
 				.Def ("<init>", "()V", (self, a) => self.Native = new JsonObject ())
 				.Def ("<init>", "(Ljava/lang/String;)V", (self, a) => self.Native = Parse (Vm.Str (a [0])))
 				.Def ("toString", "()Ljava/lang/String;", (self, a) => Vm.Str (((JsonObject) self.Native).ToJsonString ()));
-			Vm.Define ("android/content/Context").Def ("<init>", "()V", (self, a) => null);
+			// The host app: its name, and the permissions that it declares (INTERNET), granted (0).
+			Vm.Define ("android/content/Context").Def ("<init>", "()V", (self, a) => null)
+				.Def ("getPackageName", "()Ljava/lang/String;", (self, a) => Vm.Str (AppDomain.CurrentDomain.FriendlyName))
+				.Def ("checkCallingOrSelfPermission", "(Ljava/lang/String;)I", (self, a) => Vm.Str (a [0]) == "android.permission.INTERNET" ? 0 : -1);
 			Vm.Define ("android/os/Parcel")
 				.Static ("obtain", "()Landroid/os/Parcel;", a => new JObject (Vm.Class ("android/os/Parcel")) { Native = new List<object> (), ["position"] = 0 })
 				.Def ("setDataPosition", "(I)V", (self, a) => self ["position"] = a [0]);
