@@ -110,11 +110,7 @@ namespace Android.Runtime
 		public static void CallNonvirtualVoidMethod (IntPtr obj, IntPtr kls, IntPtr methodID, JValue* args) => CallNonvirtual (obj, kls, methodID, args);
 
 		public static IntPtr CallStaticObjectMethod (IntPtr kls, IntPtr methodID) => CallStaticObjectMethod (kls, methodID, null);
-		public static IntPtr CallStaticObjectMethod (IntPtr kls, IntPtr methodID, JValue* args)
-		{
-			var m = Vm.Method (methodID);
-			return Vm.Ref (Vm.Invoke (null, m, Vm.ReadArgs (m.Sig, args), false));
-		}
+		public static IntPtr CallStaticObjectMethod (IntPtr kls, IntPtr methodID, JValue* args) => Vm.Ref (Call (IntPtr.Zero, methodID, args, false));
 
 		// Object creation: Start allocates, Finish runs the Java constructor, so that the managed
 		// peer is attached (SetHandle) before the constructor runs.
@@ -132,11 +128,8 @@ namespace Android.Runtime
 			Vm.Invoke (obj, ctor, Vm.ReadArgs (jniCtorSignature, constructorParameters), false);
 		}
 
-		public static void FinishCreateInstance (IntPtr instance, IntPtr jniClass, IntPtr constructorId, JValue* constructorParameters)
-		{
-			var m = Vm.Method (constructorId);
-			Vm.Invoke (Vm.Deref (instance), m, Vm.ReadArgs (m.Sig, constructorParameters), false);
-		}
+		public static void FinishCreateInstance (IntPtr instance, IntPtr jniClass, IntPtr constructorId, JValue* constructorParameters) =>
+			Call (instance, constructorId, constructorParameters, false);
 
 		public static IntPtr StartCreateInstance (Type type, string jniCtorSignature) => StartCreateInstance (type, jniCtorSignature, null);
 		public static IntPtr StartCreateInstance (IntPtr jniClass, IntPtr constructorId) => StartCreateInstance (jniClass, constructorId, null);
