@@ -11,8 +11,8 @@ namespace Java.Interop {
 
 		static Type Lookup (string[] mappings, string javaType)
 		{
-			string  refString   = TypeManager.LookupTypeMapping (mappings, javaType);
-			return refString == null ? null : Type.GetType (refString);
+			string managedTypename = TypeManager.LookupTypeMapping (mappings, javaType);
+			return managedTypename == null ? null : Type.GetType (managedTypename);
 		}
 	}
 }

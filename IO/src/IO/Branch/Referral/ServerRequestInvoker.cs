@@ -56,7 +56,7 @@ namespace IO.Branch.Referral {
 
 			// The argument array is on the stack and valid only for this call.
 			JValue* args = stackalloc JValue [1];
-			args [0] = new JValue ((IJavaObject) context);
+			args [0] = new JValue (context);
 			return JNIEnv.CallBooleanMethod (Handle, id_handleErrors_Landroid_content_Context_, args);
 		}
 
@@ -86,8 +86,8 @@ namespace IO.Branch.Referral {
 				id_onRequestSucceeded_Lio_branch_referral_ServerResponse_Lio_branch_referral_Branch_ = JNIEnv.GetMethodID (class_ref, "onRequestSucceeded", "(Lio/branch/referral/ServerResponse;Lio/branch/referral/Branch;)V");
 
 			JValue* args = stackalloc JValue [2];
-			args [0] = new JValue ((IJavaObject) response);
-			args [1] = new JValue ((IJavaObject) branch);
+			args [0] = new JValue (response);
+			args [1] = new JValue (branch);
 			JNIEnv.CallVoidMethod (Handle, id_onRequestSucceeded_Lio_branch_referral_ServerResponse_Lio_branch_referral_Branch_, args);
 		}
 	}
