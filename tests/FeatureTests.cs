@@ -12,7 +12,7 @@ using Org.Json;
 using Xunit;
 
 [Collection ("ApiServer")]
-public class JobTests
+public class FeatureTests
 {
 	readonly Context context = new Context ();
 
