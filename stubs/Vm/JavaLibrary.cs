@@ -21,14 +21,14 @@ namespace JavaSide
 		{
 			Vm.Define (Referral + "PrefHelper")
 				.Static ("getInstance", "(Landroid/content/Context;)Lio/branch/referral/PrefHelper;", a =>
-					(JObject) a [0] == null ? null : (JObject) ((JObject) a [0]) ["prefHelper"] ?? (JObject) (((JObject) a [0]) ["prefHelper"] = Vm.New (Referral + "PrefHelper", "()V")))
+					a [0] == null ? null : ((JObject) a [0]) ["prefHelper"] ?? (((JObject) a [0]) ["prefHelper"] = Vm.New (Referral + "PrefHelper", "()V")))
 				.Def ("<init>", "()V", (self, a) => null)
 				.Def ("getAPIBaseUrl", "()Ljava/lang/String;", (self, a) => Vm.Str (ApiServer.BaseAddress));
 			Vm.Define (Referral + "ServerResponse")
 				.Def ("<init>", "(Ljava/lang/String;ILorg/json/JSONObject;)V", (self, a) => { self ["tag"] = a [0]; self ["statusCode"] = a [1]; return self ["post"] = a [2]; });
 			Vm.Define (Referral + "Branch")
-				.Static ("getInstance", "()Lio/branch/referral/Branch;", a => (JObject) Vm.Class (Referral + "Branch") ["instance"]
-					?? (JObject) (Vm.Class (Referral + "Branch") ["instance"] = Vm.Allocate (Vm.Class (Referral + "Branch"))));
+				.Static ("getInstance", "()Lio/branch/referral/Branch;", a => Vm.Class (Referral + "Branch") ["instance"]
+					?? (Vm.Class (Referral + "Branch") ["instance"] = Vm.Allocate (Vm.Class (Referral + "Branch"))));
 			Vm.Define (Referral + "BranchUtil$JsonReader")
 				.Def ("<init>", "(Lorg/json/JSONObject;)V", (self, a) => self.Native = Json (a [0]).DeepClone ().AsObject ());
 			Vm.Define (Referral + "SharingHelper").Def ("<init>", "()V", (self, a) => null);
@@ -56,7 +56,7 @@ namespace JavaSide
 			var req = Vm.Define (Referral + "ServerRequest");
 			req.Abstract = true;
 			req.Field ("constructError_:Z", "prefHelper_:Lio/branch/referral/PrefHelper;", "requestPath_:Ljava/lang/String;")
-				.Def ("<init>", "(Landroid/content/Context;Ljava/lang/String;)V", (self, a) => InitRequest (self, (string) Vm.Str (a [1]), Vm.New ("org/json/JSONObject", "()V"), (JObject) a [0]))
+				.Def ("<init>", "(Landroid/content/Context;Ljava/lang/String;)V", (self, a) => InitRequest (self, Vm.Str (a [1]), Vm.New ("org/json/JSONObject", "()V"), (JObject) a [0]))
 				.Def ("<init>", "(Ljava/lang/String;Lorg/json/JSONObject;Landroid/content/Context;)V", (self, a) => InitRequest (self, Vm.Str (a [0]), (JObject) a [1], (JObject) a [2]))
 				.Def ("getRequestPath", "()Ljava/lang/String;", (self, a) => self ["requestPath_"])
 				.Def ("getRequestUrl", "()Ljava/lang/String;", (self, a) =>
@@ -137,7 +137,7 @@ namespace JavaSide
 				return;
 			}
 			var response = Vm.New (Referral + "ServerResponse", "(Ljava/lang/String;ILorg/json/JSONObject;)V",
-				Vm.Str (Vm.Str (Vm.Call (request, "getRequestPath", "()Ljava/lang/String;"))), status, NewJson (JsonNode.Parse (body).AsObject ()));
+				Vm.Call (request, "getRequestPath", "()Ljava/lang/String;"), status, NewJson (JsonNode.Parse (body).AsObject ()));
 			Vm.Call (request, "onRequestSucceeded", "(Lio/branch/referral/ServerResponse;Lio/branch/referral/Branch;)V",
 				response, Vm.CallStatic (Referral + "Branch", "getInstance", "()Lio/branch/referral/Branch;"));
 		}
